@@ -22,9 +22,8 @@ namespace Winformation
         }
 
         /// <summary>
-        /// Name is the WMI class queried and is also matched by the all-types search. Title labels
-        /// the button and is matched by the typed searches. Type decides which filter lists the
-        /// entry.
+        /// Name is the WMI class queried. Title labels the button and is matched by the searches.
+        /// Type decides which filter lists the entry.
         /// </summary>
         private struct WMI
         {
@@ -493,7 +492,7 @@ namespace Winformation
 
             listWMI.Add(new WMI()
             {
-                Name = "Win32_NetwoekProtocol",
+                Name = "Win32_NetworkProtocol",
                 Title = "Network Protocol",
                 Description = "Network protocol and their network characteristics information",
                 Type = WmiType.Software
@@ -565,7 +564,7 @@ namespace Winformation
 
             listWMI.Add(new WMI()
             {
-                Name = "Win32_PhysicalMemroy",
+                Name = "Win32_PhysicalMemory",
                 Title = "Physical Memroy",
                 Description = "System physical memory",
                 Type = WmiType.Hardware
@@ -847,8 +846,7 @@ namespace Winformation
         /// <summary>
         /// A selectType of 0 matches neither enum member because WmiType starts at 1, so the
         /// default means all types. The search is case-insensitive because both sides are
-        /// upper-cased. In the Hardware and Software branches it matches Title; in the all-types
-        /// branch it matches Name.
+        /// upper-cased. Every branch matches Title.
         /// </summary>
         private void LoadWMI(WmiType selectType = 0, string search = "")
         {
@@ -929,7 +927,7 @@ namespace Winformation
                 {
                     if (!string.IsNullOrEmpty(search))
                     {
-                        if (wmi.Name.ToUpper().Contains(search))
+                        if (wmi.Title.ToUpper().Contains(search))
                         {
                             panelItems.Controls.Add(checkBoxItem);
                         }
