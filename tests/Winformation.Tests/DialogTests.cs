@@ -114,7 +114,6 @@ namespace Winformation.Tests
         {
             using (FormWinformation form = Start())
             {
-                Click(form, "menuTypeHardware");
                 Choose(form, "Processor");
                 foreach (int row in new[] { 1, 3, 4 })
                 {
