@@ -73,19 +73,11 @@ namespace Winformation.Tests
         [Fact]
         public void FailedQueryShowsTheErrorAndTheTableStaysUsable()
         {
-            string caption = null;
             Settings.Default.Reset();
             Environment.SetEnvironmentVariable("WMI_REPOSITORY", null);
             using (FormWinformation form = new FormWinformation())
             {
-                Modal(() => form.Show(), window =>
-                {
-                    caption = window.Text;
-                    window.Close();
-                    return true;
-                });
-
-                Assert.Equal("Error", caption);
+                Assert.Equal(new[] { "Error" }, Warnings(() => form.Show()));
                 Assert.Empty(Rows(form));
                 Assert.Equal("Account", Label(form, "labelCategory"));
 

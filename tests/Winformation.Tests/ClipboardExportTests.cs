@@ -24,30 +24,6 @@ namespace Winformation.Tests
             return text.Replace("\n", Environment.NewLine);
         }
 
-        private static void Select(Form form, params int[] rows)
-        {
-            List(form).SelectedItems.Clear();
-            foreach (int row in rows)
-            {
-                List(form).Items[row].Selected = true;
-            }
-        }
-
-        /// <summary>
-        /// Runs action and returns the captions of the message boxes it showed.
-        /// </summary>
-        private static List<string> Warnings(Action action)
-        {
-            List<string> captions = new List<string>();
-            Modal(action, window =>
-            {
-                captions.Add(window.Text);
-                window.Close();
-                return true;
-            });
-            return captions;
-        }
-
         [Fact]
         public void CopyPutsTheSelectedRowsOnTheClipboard()
         {

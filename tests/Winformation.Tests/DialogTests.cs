@@ -115,10 +115,7 @@ namespace Winformation.Tests
             using (FormWinformation form = Start())
             {
                 Choose(form, "Processor");
-                foreach (int row in new[] { 1, 3, 4 })
-                {
-                    List(form).Items[row].Selected = true;
-                }
+                Select(form, 1, 3, 4);
 
                 Click(form, "menuWMIDisplay");
 

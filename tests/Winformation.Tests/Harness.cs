@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -79,6 +80,30 @@ namespace Winformation.Tests
         public static string Label(Form form, string label)
         {
             return Get<Label>(form, label).Text;
+        }
+
+        public static void Select(Form form, params int[] rows)
+        {
+            List(form).SelectedItems.Clear();
+            foreach (int row in rows)
+            {
+                List(form).Items[row].Selected = true;
+            }
+        }
+
+        /// <summary>
+        /// Runs action and returns the captions of the message boxes it showed.
+        /// </summary>
+        public static List<string> Warnings(Action action)
+        {
+            List<string> captions = new List<string>();
+            Modal(action, window =>
+            {
+                captions.Add(window.Text);
+                window.Close();
+                return true;
+            });
+            return captions;
         }
 
         /// <summary>
