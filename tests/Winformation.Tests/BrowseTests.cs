@@ -73,7 +73,7 @@ namespace Winformation.Tests
         [Fact]
         public void FailedQueryShowsTheErrorAndTheTableStaysUsable()
         {
-            Settings.Default.Reset();
+            Defaults();
             Environment.SetEnvironmentVariable("WMI_REPOSITORY", null);
             using (FormWinformation form = new FormWinformation())
             {

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -37,11 +39,23 @@ namespace Winformation.Tests
         /// </summary>
         public static FormWinformation Start(string repository = Repository)
         {
-            Settings.Default.Reset();
+            Defaults();
             UseRepository(repository);
             FormWinformation form = new FormWinformation();
             form.Show();
             return form;
+        }
+
+        /// <summary>
+        /// Sets every setting to its default. Mono's first Settings.Default.Reset() keeps the values
+        /// that an earlier run saved in user.config.
+        /// </summary>
+        public static void Defaults()
+        {
+            foreach (SettingsProperty property in Settings.Default.Properties)
+            {
+                Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
+            }
         }
 
         public static T Get<T>(object owner, string field)
