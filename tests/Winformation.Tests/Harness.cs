@@ -47,7 +47,8 @@ namespace Winformation.Tests
         }
 
         /// <summary>
-        /// Sets every setting to its default. Mono's first Settings.Default.Reset() keeps the values
+        /// Sets every setting to its default and saves it, so that a test that reloads the settings
+        /// reads only what it saved itself. Mono's first Settings.Default.Reset() keeps the values
         /// that an earlier run saved in user.config.
         /// </summary>
         public static void Defaults()
@@ -56,6 +57,7 @@ namespace Winformation.Tests
             {
                 Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
             }
+            Settings.Default.Save();
         }
 
         public static T Get<T>(object owner, string field)
