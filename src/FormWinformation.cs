@@ -45,6 +45,11 @@ namespace Winformation
         /// The order of this list is the order of the buttons in panelItems.
         /// </summary>
         private List<WMI> listWMI;
+        /// <summary>
+        /// Counts the times the table is emptied for new rows: each DisplayWmi, and a search that
+        /// finds nothing. A DisplayWmi that sees it change while DoEvents runs has been overtaken.
+        /// </summary>
+        private int tableLoads;
 
         /// <summary>
         /// The renderer is set on ToolStripManager, so it applies to every ToolStrip in the
@@ -855,10 +860,12 @@ namespace Winformation
             if (panelItems.Controls.Count > 0)
             {
                 // Controls are removed from the end backwards so the indexes still to be removed
-                // stay valid.
+                // stay valid. Each removed box is disposed, which frees its window handle.
                 for (int i = panelItems.Controls.Count - 1; i > -1; i--)
                 {
+                    Control item = panelItems.Controls[i];
                     panelItems.Controls.RemoveAt(i);
+                    item.Dispose();
                 }
                 // The current box has just been removed, so Tag is cleared. Otherwise the next
                 // CheckedChanged would uncheck a control that is no longer in the panel.
@@ -949,6 +956,7 @@ namespace Winformation
             }
             else
             {
+                tableLoads++;
                 listViewWMI.Items.Clear();
                 labelCategory.Text = "Item not found.";
                 labelStatus.Text = string.Empty;
@@ -988,6 +996,7 @@ namespace Winformation
             int unit = 0;
             int itemRow = 0;
             int? property = null;
+            int load = ++tableLoads;
 
             labelCategory.Text = "Please Wait...";
             labelStatus.Text = string.Empty;
@@ -1010,12 +1019,23 @@ namespace Winformation
                 foreach (ManagementObject obj in managementObjectSearcher.Get())
                 {
                     // DoEvents lets paint and input messages run while results are enumerated, so
-                    // the window keeps redrawing during long queries.
+                    // the window keeps redrawing during long queries. A category or search chosen
+                    // meanwhile fills the table anew, and this run then leaves it as it is.
                     Application.DoEvents();
+                    if (load != tableLoads)
+                    {
+                        listViewWMI.EndUpdate();
+                        return;
+                    }
 
                     foreach (PropertyData data in obj.Properties)
                     {
                         Application.DoEvents();
+                        if (load != tableLoads)
+                        {
+                            listViewWMI.EndUpdate();
+                            return;
+                        }
                         value = string.Empty;
 
                         if (data.Value != null)

@@ -62,6 +62,10 @@ namespace Winformation.Controls
             // less leaves an empty rectangle, which LinearGradientBrush rejects.
             Rectangle r = this.ClientRectangle;
             r.Inflate(-3, -3);
+            // The brushes of the previous size are released before new ones take their place.
+            this.brushSurface?.Dispose();
+            this.brushSurfaceActive?.Dispose();
+            this.brushSurfacePress?.Dispose();
             this.brushSurface = new LinearGradientBrush(r, Color.FromArgb(108, 108, 108), Color.FromArgb(82, 82, 82), 90);
             this.brushSurfaceActive = new LinearGradientBrush(r, Color.FromArgb(166, 166, 166), Color.FromArgb(128, 128, 128), 90);
             this.brushSurfacePress = new LinearGradientBrush(r, Color.FromArgb(62, 62, 62), Color.FromArgb(53, 53, 53), 90);

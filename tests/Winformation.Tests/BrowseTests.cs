@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Winformation.Controls;
 using Winformation.Properties;
 using Xunit;
 using static Winformation.Tests.Harness;
@@ -45,6 +46,25 @@ namespace Winformation.Tests
                 Choose(form, "Bios");
                 Assert.Empty(Rows(form));
                 Assert.Equal("0 group | 0 property in each group", Label(form, "labelStatus"));
+            }
+        }
+
+        [Fact]
+        public void ACategoryOrSearchChosenWhileAnotherLoadsIsShownAlone()
+        {
+            using (FormWinformation form = Start())
+            {
+                // The first DoEvents of the Processor query runs what BeginInvoke posted.
+                form.BeginInvoke((Action)(() => Choose(form, "Account")));
+                Choose(form, "Processor");
+                Assert.Equal(new[] { "Name=Administrator", "Domain=WS", "=", "Name=Guest", "Domain=", "=" }, Rows(form));
+                Assert.Equal("Account", Label(form, "labelCategory"));
+                Assert.Equal("2 groups | 2 properties in each group", Label(form, "labelStatus"));
+
+                form.BeginInvoke((Action)(() => Get<SearchBox>(form, "searchBoxWMI").Controls.OfType<TextBox>().Single().Text = "win32"));
+                Choose(form, "Processor");
+                Assert.Empty(Rows(form));
+                Assert.Equal("Item not found.", Label(form, "labelCategory"));
             }
         }
 
