@@ -952,7 +952,7 @@ namespace Winformation
             // table. When nothing matched, the table and labels are cleared instead.
             if (panelItems.Controls.Count > 0)
             {
-                ((panelItems.Controls[0] as CheckBox) as CheckBox).Checked = true;
+                (panelItems.Controls[0] as CheckBox).Checked = true;
             }
             else
             {
