@@ -990,7 +990,7 @@ namespace Winformation
         /// </summary>
         private void DisplayWmi()
         {
-            WMI WMI = (WMI)(((CheckBox)panelItems.Tag).Tag);
+            WMI wmi = (WMI)(((CheckBox)panelItems.Tag).Tag);
             // unit counts the objects returned and itemRow counts every added row, separators
             // included. property holds the property count of the first object only.
             int unit = 0;
@@ -1000,7 +1000,7 @@ namespace Winformation
 
             labelCategory.Text = "Please Wait...";
             labelStatus.Text = string.Empty;
-            labelType.Text = TypeToText(WMI.Type);
+            labelType.Text = TypeToText(wmi.Type);
 
             // EndUpdate is called after the try/catch, so it is reached even when the query
             // throws.
@@ -1008,7 +1008,7 @@ namespace Winformation
             listViewWMI.Items.Clear();
 
             // The class name comes from the fixed list built in PrepareWMI, not from user text.
-            OQuery.QueryString = "SELECT * FROM " + WMI.Name;
+            OQuery.QueryString = "SELECT * FROM " + wmi.Name;
             managementObjectSearcher.Query = OQuery;
 
             try
@@ -1141,7 +1141,7 @@ namespace Winformation
             }
             listViewWMI.EndUpdate();
             // This replaces "Please Wait..." once loading has ended, whether or not it failed.
-            labelCategory.Text = WMI.Title;
+            labelCategory.Text = wmi.Title;
         }
 
         private void menuCopy_Click(object sender, EventArgs e)
